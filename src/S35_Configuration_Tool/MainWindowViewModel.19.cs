@@ -1,4 +1,3 @@
-using S35_Configuration_Tool.S35_Communication;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using System.Collections.ObjectModel;
-using S35_Configuration_Tool.Core;
-using S35_Configuration_Tool.Core100V;
-using S35_Configuration_Tool.Parameters;
 
 namespace S35_Configuration_Tool
 {

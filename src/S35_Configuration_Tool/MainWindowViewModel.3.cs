@@ -1,4 +1,5 @@
 using System;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
 
@@ -161,6 +162,30 @@ public partial class MainWindowViewModel : INotifyPropertyChanged
                     variableMaxList[inputIndex], valueMinList[inputIndex], valueMaxList[inputIndex]
                 ));
             }
+        }
+    }
+
+    // Each curve's points follow its input type, point count and units with the same limits,
+    // scaling and enabled count that InitializeCurvePointsFromProperties gives them, then re-read
+    // their values.
+    public void UpdateCurvePointsForAI1() => UpdateCurvePoints(CurvePoints, CustomCurvePointsAI1, AnalogInput1, GetVariableMax(AnalogInput1), CustomCurveUnitsAI1);
+    public void UpdateCurvePointsForAI2() => UpdateCurvePoints(CurvePoints2, CustomCurvePointsAI2, AnalogInput2, GetVariableMax(AnalogInput2), CustomCurveUnitsAI2);
+    public void UpdateCurvePointsForSCP1() => UpdateCurvePoints(SCPCurvePoints1, SendcanI1NumberOfPoints, SendcanInput1, GetVariableMaxSCP(SendcanInput1), SendcanI1CustomCurveUnits);
+    public void UpdateCurvePointsForSCP2() => UpdateCurvePoints(SCPCurvePoints2, SendcanI2NumberOfPoints, SendcanInput2, GetVariableMaxSCP(SendcanInput2), SendcanI2CustomCurveUnits);
+    public void UpdateCurvePointsForSCP3() => UpdateCurvePoints(SCPCurvePoints3, SendcanI3NumberOfPoints, SendcanInput3, GetVariableMaxSCP(SendcanInput3), SendcanI3CustomCurveUnits);
+    public void UpdateCurvePointsForSCP4() => UpdateCurvePoints(SCPCurvePoints4, SendcanI4NumberOfPoints, SendcanInput4, GetVariableMaxSCP(SendcanInput4), SendcanI4CustomCurveUnits);
+
+    private void UpdateCurvePoints(ObservableCollection<CustomCurvePoint> points, int numberOfPoints, int inputType, ushort variableMax, int units)
+    {
+        for (int i = 0; i < points.Count; i++)
+        {
+            points[i].IsEnabled = i < numberOfPoints;
+            points[i].IsScaledX100 = GetIsScaled(inputType);
+            points[i].VariableMin = GetVariableMin(inputType);
+            points[i].VariableMax = variableMax;
+            points[i].ValueMin = GetValueMin(units);
+            points[i].ValueMax = GetValueMax(units);
+            points[i].Refresh();
         }
     }
 

@@ -1,9 +1,67 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace S35_Configuration_Tool;
 
 public partial class MainWindowViewModel : INotifyPropertyChanged
 {
+    public event PropertyChangedEventHandler? PropertyChanged;
+
+    /// <summary>
+    /// Builds the store, the twelve state display tables and the six curves over the settings'
+    /// starting values, then the TSC1 text from them.
+    /// </summary>
+    public MainWindowViewModel()
+    {
+        configMemory = new ConfigMemory();
+        InitializeDisplayStatesFromProperties();
+        InitializeCurvePointsFromProperties();
+        RebuildMessage();
+    }
+
+    /// <summary>
+    /// Stores value and raises PropertyChanged for name. Returns false, raising nothing, when the
+    /// field already holds value.
+    /// </summary>
+    protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string? name = null)
+    {
+        if (EqualityComparer<T>.Default.Equals(field, value)) return false;
+        field = value;
+        OnPropertyChanged(name);
+        return true;
+    }
+
+    protected void OnPropertyChanged(string? name)
+    {
+        PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+    }
+
+    private void Raise(string name) => OnPropertyChanged(name);
+
+    /// <summary>
+    /// The editable points of the AI1 and AI2 curves and of the four SendCAN input curves, ten
+    /// each, rebuilt by InitializeCurvePointsFromProperties.
+    /// </summary>
+    public ObservableCollection<CustomCurvePoint> CurvePoints { get; } = new();
+    public ObservableCollection<CustomCurvePoint> CurvePoints2 { get; } = new();
+    public ObservableCollection<CustomCurvePoint> SCPCurvePoints1 { get; } = new();
+    public ObservableCollection<CustomCurvePoint> SCPCurvePoints2 { get; } = new();
+    public ObservableCollection<CustomCurvePoint> SCPCurvePoints3 { get; } = new();
+    public ObservableCollection<CustomCurvePoint> SCPCurvePoints4 { get; } = new();
+
+    /// <summary>
+    /// The twelve state display tables, in table order; SelectedParameterIndex picks ActiveParam
+    /// from them.
+    /// </summary>
+    private ObservableCollection<StateDisplayParam> _allParams = new();
+    public ObservableCollection<StateDisplayParam> AllParams
+    {
+        get => _allParams;
+        set => SetProperty(ref _allParams, value);
+    }
+
     /// <summary>
     /// The one store this view model reads from and writes to. It is readonly, so the reference is
     /// fixed once the constructor sets it.
@@ -167,111 +225,6 @@ public partial class MainWindowViewModel : INotifyPropertyChanged
     private ushort _customNameFreqInputChar5;
     private ushort _customNameFreqInputChar6;
     private ushort _customNameFreqInputChar7;
-    private ushort _customNameFreqInputChar8;
-    private ushort _customNameFreqInputChar9;
-    private ushort _customNameFreqInputChar10;
-    private ushort _customNameFreqInputChar11;
-    private ushort _customNameFreqInputChar12;
-    private ushort _customNameFreqInputChar13;
-    private ushort _customNameFreqInputChar14;
-    private ushort _customNameFreqInputChar15;
-    private ushort _customNameFreqInputChar16;
-    private ushort _customNameFreqInputChar17;
-    private ushort _customNameFreqInputChar18;
-    private ushort _customNameFreqInputChar19;
-    private ushort _customNameFreqInputChar20;
-    /// <summary>
-    /// Name for analog input 1, in the same twenty-field layout as the frequency input name.
-    /// </summary>
-    private ushort _customNameA1InputChar1;
-    private ushort _customNameA1InputChar2;
-    private ushort _customNameA1InputChar3;
-    private ushort _customNameA1InputChar4;
-    private ushort _customNameA1InputChar5;
-    private ushort _customNameA1InputChar6;
-    private ushort _customNameA1InputChar7;
-    private ushort _customNameA1InputChar8;
-    private ushort _customNameA1InputChar9;
-    private ushort _customNameA1InputChar10;
-    private ushort _customNameA1InputChar11;
-    private ushort _customNameA1InputChar12;
-    private ushort _customNameA1InputChar13;
-    private ushort _customNameA1InputChar14;
-    private ushort _customNameA1InputChar15;
-    private ushort _customNameA1InputChar16;
-    private ushort _customNameA1InputChar17;
-    private ushort _customNameA1InputChar18;
-    private ushort _customNameA1InputChar19;
-    private ushort _customNameA1InputChar20;
-    /// <summary>
-    /// Name for analog input 2, in the same twenty-field layout.
-    /// </summary>
-    private ushort _customNameA2InputChar1;
-    private ushort _customNameA2InputChar2;
-    private ushort _customNameA2InputChar3;
-    private ushort _customNameA2InputChar4;
-    private ushort _customNameA2InputChar5;
-    private ushort _customNameA2InputChar6;
-    private ushort _customNameA2InputChar7;
-    private ushort _customNameA2InputChar8;
-    private ushort _customNameA2InputChar9;
-    private ushort _customNameA2InputChar10;
-    private ushort _customNameA2InputChar11;
-    private ushort _customNameA2InputChar12;
-    private ushort _customNameA2InputChar13;
-    private ushort _customNameA2InputChar14;
-    private ushort _customNameA2InputChar15;
-    private ushort _customNameA2InputChar16;
-    private ushort _customNameA2InputChar17;
-    private ushort _customNameA2InputChar18;
-    private ushort _customNameA2InputChar19;
-    private ushort _customNameA2InputChar20;
-    /// <summary>
-    /// Name for digital output 1, in the same twenty-field layout.
-    /// </summary>
-    private ushort _customNameD1OutputChar1;
-    private ushort _customNameD1OutputChar2;
-    private ushort _customNameD1OutputChar3;
-    private ushort _customNameD1OutputChar4;
-    private ushort _customNameD1OutputChar5;
-    private ushort _customNameD1OutputChar6;
-    private ushort _customNameD1OutputChar7;
-    private ushort _customNameD1OutputChar8;
-    private ushort _customNameD1OutputChar9;
-    private ushort _customNameD1OutputChar10;
-    private ushort _customNameD1OutputChar11;
-    private ushort _customNameD1OutputChar12;
-    private ushort _customNameD1OutputChar13;
-    private ushort _customNameD1OutputChar14;
-    private ushort _customNameD1OutputChar15;
-    private ushort _customNameD1OutputChar16;
-    private ushort _customNameD1OutputChar17;
-    private ushort _customNameD1OutputChar18;
-    private ushort _customNameD1OutputChar19;
-    private ushort _customNameD1OutputChar20;
-    /// <summary>
-    /// Name for digital output 2, in the same twenty-field layout.
-    /// </summary>
-    private ushort _customNameD2OutputChar1;
-    private ushort _customNameD2OutputChar2;
-    private ushort _customNameD2OutputChar3;
-    private ushort _customNameD2OutputChar4;
-    private ushort _customNameD2OutputChar5;
-    private ushort _customNameD2OutputChar6;
-    private ushort _customNameD2OutputChar7;
-    private ushort _customNameD2OutputChar8;
-    private ushort _customNameD2OutputChar9;
-    private ushort _customNameD2OutputChar10;
-    private ushort _customNameD2OutputChar11;
-    private ushort _customNameD2OutputChar12;
-    private ushort _customNameD2OutputChar13;
-    private ushort _customNameD2OutputChar14;
-    private ushort _customNameD2OutputChar15;
-    private ushort _customNameD2OutputChar16;
-    private ushort _customNameD2OutputChar17;
-    private ushort _customNameD2OutputChar18;
-    private ushort _customNameD2OutputChar19;
-    private ushort _customNameD2OutputChar20;
     /// <summary>
     /// These indexes pick which state display parameter, DTC drop list entry or custom DTC entry is
     /// being edited. They are int, so an out-of-range or negative value is not blocked by the type.
@@ -930,138 +883,6 @@ public partial class MainWindowViewModel : INotifyPropertyChanged
     private ushort _sendcanI4Point3Variable;
     private int _sendcanI4Point3Value;
     private ushort _sendcanI4Point4Variable;
-    private int _sendcanI4Point4Value;
-    private ushort _sendcanI4Point5Variable;
-    private int _sendcanI4Point5Value;
-    private ushort _sendcanI4Point6Variable;
-    private int _sendcanI4Point6Value;
-    private ushort _sendcanI4Point7Variable;
-    private int _sendcanI4Point7Value;
-    private ushort _sendcanI4Point8Variable;
-    private int _sendcanI4Point8Value;
-    private ushort _sendcanI4Point9Variable;
-    private int _sendcanI4Point9Value;
-    private ushort _sendcanI4Point10Variable;
-    private int _sendcanI4Point10Value;
-    private ushort _sendcanI4DigResLowThreshold;
-    private ushort _sendcanI4DigResHighThreshold;
-    private ushort _sendcanI4DigMvoltsLowThreshold;
-    private ushort _sendcanI4DigMvoltsHighThreshold;
-    /// <summary>
-    /// Analog throttle idle and max resistance per sendcan input. Idle and max are separate ushort
-    /// fields, and nothing in the type enforces which is larger.
-    /// </summary>
-    private ushort _sendcanI1AnalogThrottleIdleResistance;
-    private ushort _sendcanI1AnalogThrottleMaxResistance;
-    private ushort _sendcanI2AnalogThrottleIdleResistance;
-    private ushort _sendcanI2AnalogThrottleMaxResistance;
-    private ushort _sendcanI3AnalogThrottleIdleResistance;
-    private ushort _sendcanI3AnalogThrottleMaxResistance;
-    private ushort _sendcanI4AnalogThrottleIdleResistance;
-    private ushort _sendcanI4AnalogThrottleMaxResistance;
-    private ushort _sendcanI3AlarmType;
-    private int _sendcanI3AlarmLevel;
-    private ushort _sendcanI4AlarmType;
-    private int _sendcanI4AlarmLevel;
-    private ushort _sendcanDigitalOutput1;
-    private ushort _sendcanDigitalOutput2;
-    private ushort _sendcanFreqInputControl;
-    /// <summary>
-    /// The name marks this multiplier as scaled by 100, so 150 stands for 1.5.
-    /// </summary>
-    private ushort _sendcanFreqMultiplierX100;
-    private ushort _sendcanFreqAlarmType;
-    private ushort _sendcanFreqAlarmLevel;
-    private ushort _sendcanSourceAddress;
-    private ushort _showSendcanIoStatusScreen;
-    private ushort _showTimeAndDate;
-    /// <summary>
-    /// State display parameter 01: sixteen values paired by number with sixteen texts, so Value05
-    /// goes with Text05. Parameters 02 through 12 repeat this layout.
-    /// </summary>
-    private ushort _stateDisplayParam01Value01;
-    private ushort _stateDisplayParam01Value02;
-    private ushort _stateDisplayParam01Value03;
-    private ushort _stateDisplayParam01Value04;
-    private ushort _stateDisplayParam01Value05;
-    private ushort _stateDisplayParam01Value06;
-    private ushort _stateDisplayParam01Value07;
-    private ushort _stateDisplayParam01Value08;
-    private ushort _stateDisplayParam01Value09;
-    private ushort _stateDisplayParam01Value10;
-    private ushort _stateDisplayParam01Value11;
-    private ushort _stateDisplayParam01Value12;
-    private ushort _stateDisplayParam01Value13;
-    private ushort _stateDisplayParam01Value14;
-    private ushort _stateDisplayParam01Value15;
-    private ushort _stateDisplayParam01Value16;
-    /// <summary>
-    /// Each text slot is a single ushort, not a character run like the custom names.
-    /// </summary>
-    private ushort _stateDisplayParam01Text01;
-    private ushort _stateDisplayParam01Text02;
-    private ushort _stateDisplayParam01Text03;
-    private ushort _stateDisplayParam01Text04;
-    private ushort _stateDisplayParam01Text05;
-    private ushort _stateDisplayParam01Text06;
-    private ushort _stateDisplayParam01Text07;
-    private ushort _stateDisplayParam01Text08;
-    private ushort _stateDisplayParam01Text09;
-    private ushort _stateDisplayParam01Text10;
-    private ushort _stateDisplayParam01Text11;
-    private ushort _stateDisplayParam01Text12;
-    private ushort _stateDisplayParam01Text13;
-    private ushort _stateDisplayParam01Text14;
-    private ushort _stateDisplayParam01Text15;
-    private ushort _stateDisplayParam01Text16;
-    private ushort _stateDisplayParam02Value01;
-    private ushort _stateDisplayParam02Value02;
-    private ushort _stateDisplayParam02Value03;
-    private ushort _stateDisplayParam02Value04;
-    private ushort _stateDisplayParam02Value05;
-    private ushort _stateDisplayParam02Value06;
-    private ushort _stateDisplayParam02Value07;
-    private ushort _stateDisplayParam02Value08;
-    private ushort _stateDisplayParam02Value09;
-    private ushort _stateDisplayParam02Value10;
-    private ushort _stateDisplayParam02Value11;
-    private ushort _stateDisplayParam02Value12;
-    private ushort _stateDisplayParam02Value13;
-    private ushort _stateDisplayParam02Value14;
-    private ushort _stateDisplayParam02Value15;
-    private ushort _stateDisplayParam02Value16;
-    private ushort _stateDisplayParam02Text01;
-    private ushort _stateDisplayParam02Text02;
-    private ushort _stateDisplayParam02Text03;
-    private ushort _stateDisplayParam02Text04;
-    private ushort _stateDisplayParam02Text05;
-    private ushort _stateDisplayParam02Text06;
-    private ushort _stateDisplayParam02Text07;
-    private ushort _stateDisplayParam02Text08;
-    private ushort _stateDisplayParam02Text09;
-    private ushort _stateDisplayParam02Text10;
-    private ushort _stateDisplayParam02Text11;
-    private ushort _stateDisplayParam02Text12;
-    private ushort _stateDisplayParam02Text13;
-    private ushort _stateDisplayParam02Text14;
-    private ushort _stateDisplayParam02Text15;
-    private ushort _stateDisplayParam02Text16;
-    private ushort _stateDisplayParam03Value01;
-    private ushort _stateDisplayParam03Value02;
-    private ushort _stateDisplayParam03Value03;
-    private ushort _stateDisplayParam03Value04;
-    private ushort _stateDisplayParam03Value05;
-    private ushort _stateDisplayParam03Value06;
-    private ushort _stateDisplayParam03Value07;
-    private ushort _stateDisplayParam03Value08;
-    private ushort _stateDisplayParam03Value09;
-    private ushort _stateDisplayParam03Value10;
-    private ushort _stateDisplayParam03Value11;
-    private ushort _stateDisplayParam03Value12;
-    private ushort _stateDisplayParam03Value13;
-    private ushort _stateDisplayParam03Value14;
-    private ushort _stateDisplayParam03Value15;
-    private ushort _stateDisplayParam03Value16;
     private ushort _stateDisplayParam03Text01;
     private ushort _stateDisplayParam03Text02;
     private ushort _stateDisplayParam03Text03;
@@ -1444,112 +1265,6 @@ public partial class MainWindowViewModel : INotifyPropertyChanged
     private ushort _customDtc03Char12;
     private ushort _customDtc03Char13;
     private ushort _customDtc03Char14;
-    private ushort _customDtc03Char15;
-    private ushort _customDtc03Char16;
-    private ushort _customDtc03Char17;
-    private ushort _customDtc03Char18;
-    private ushort _customDtc03Char19;
-    private ushort _customDtc03Char20;
-    private ushort _customDtc03Char21;
-    private ushort _customDtc03Char22;
-    private ushort _customDtc03Char23;
-    private ushort _customDtc03Char24;
-    private ushort _customDtc03Char25;
-    private ushort _customDtc03Char26;
-    private ushort _customDtc03Char27;
-    private ushort _customDtc03Char28;
-    private ushort _customDtc03Char29;
-    private ushort _customDtc03Char30;
-    private ushort _customDtc04Char01;
-    private ushort _customDtc04Char02;
-    private ushort _customDtc04Char03;
-    private ushort _customDtc04Char04;
-    private ushort _customDtc04Char05;
-    private ushort _customDtc04Char06;
-    private ushort _customDtc04Char07;
-    private ushort _customDtc04Char08;
-    private ushort _customDtc04Char09;
-    private ushort _customDtc04Char10;
-    private ushort _customDtc04Char11;
-    private ushort _customDtc04Char12;
-    private ushort _customDtc04Char13;
-    private ushort _customDtc04Char14;
-    private ushort _customDtc04Char15;
-    private ushort _customDtc04Char16;
-    private ushort _customDtc04Char17;
-    private ushort _customDtc04Char18;
-    private ushort _customDtc04Char19;
-    private ushort _customDtc04Char20;
-    private ushort _customDtc04Char21;
-    private ushort _customDtc04Char22;
-    private ushort _customDtc04Char23;
-    private ushort _customDtc04Char24;
-    private ushort _customDtc04Char25;
-    private ushort _customDtc04Char26;
-    private ushort _customDtc04Char27;
-    private ushort _customDtc04Char28;
-    private ushort _customDtc04Char29;
-    private ushort _customDtc04Char30;
-    private ushort _customDtc05Char01;
-    private ushort _customDtc05Char02;
-    private ushort _customDtc05Char03;
-    private ushort _customDtc05Char04;
-    private ushort _customDtc05Char05;
-    private ushort _customDtc05Char06;
-    private ushort _customDtc05Char07;
-    private ushort _customDtc05Char08;
-    private ushort _customDtc05Char09;
-    private ushort _customDtc05Char10;
-    private ushort _customDtc05Char11;
-    private ushort _customDtc05Char12;
-    private ushort _customDtc05Char13;
-    private ushort _customDtc05Char14;
-    private ushort _customDtc05Char15;
-    private ushort _customDtc05Char16;
-    private ushort _customDtc05Char17;
-    private ushort _customDtc05Char18;
-    private ushort _customDtc05Char19;
-    private ushort _customDtc05Char20;
-    private ushort _customDtc05Char21;
-    private ushort _customDtc05Char22;
-    private ushort _customDtc05Char23;
-    private ushort _customDtc05Char24;
-    private ushort _customDtc05Char25;
-    private ushort _customDtc05Char26;
-    private ushort _customDtc05Char27;
-    private ushort _customDtc05Char28;
-    private ushort _customDtc05Char29;
-    private ushort _customDtc05Char30;
-    private ushort _customDtc06Char01;
-    private ushort _customDtc06Char02;
-    private ushort _customDtc06Char03;
-    private ushort _customDtc06Char04;
-    private ushort _customDtc06Char05;
-    private ushort _customDtc06Char06;
-    private ushort _customDtc06Char07;
-    private ushort _customDtc06Char08;
-    private ushort _customDtc06Char09;
-    private ushort _customDtc06Char10;
-    private ushort _customDtc06Char11;
-    private ushort _customDtc06Char12;
-    private ushort _customDtc06Char13;
-    private ushort _customDtc06Char14;
-    private ushort _customDtc06Char15;
-    private ushort _customDtc06Char16;
-    private ushort _customDtc06Char17;
-    private ushort _customDtc06Char18;
-    private ushort _customDtc06Char19;
-    private ushort _customDtc06Char20;
-    private ushort _customDtc06Char21;
-    private ushort _customDtc06Char22;
-    private ushort _customDtc06Char23;
-    private ushort _customDtc06Char24;
-    private ushort _customDtc06Char25;
-    private ushort _customDtc06Char26;
-    private ushort _customDtc06Char27;
-    private ushort _customDtc06Char28;
-    private ushort _customDtc06Char29;
-    private ushort _customDtc06Char30;
     private ushort _customDtc07Char01;
     private ushort _customDtc07Char02;
     private ushort _customDtc07Char03;
@@ -1765,67 +1480,4 @@ public partial class MainWindowViewModel : INotifyPropertyChanged
     private ushort _customNameScpA4InputChar17;
     private ushort _customNameScpA4InputChar18;
     private ushort _customNameScpA4InputChar19;
-    private ushort _customNameScpA4InputChar20;
-    private ushort _customNameScpD1OutputChar1;
-    private ushort _customNameScpD1OutputChar2;
-    private ushort _customNameScpD1OutputChar3;
-    private ushort _customNameScpD1OutputChar4;
-    private ushort _customNameScpD1OutputChar5;
-    private ushort _customNameScpD1OutputChar6;
-    private ushort _customNameScpD1OutputChar7;
-    private ushort _customNameScpD1OutputChar8;
-    private ushort _customNameScpD1OutputChar9;
-    private ushort _customNameScpD1OutputChar10;
-    private ushort _customNameScpD1OutputChar11;
-    private ushort _customNameScpD1OutputChar12;
-    private ushort _customNameScpD1OutputChar13;
-    private ushort _customNameScpD1OutputChar14;
-    private ushort _customNameScpD1OutputChar15;
-    private ushort _customNameScpD1OutputChar16;
-    private ushort _customNameScpD1OutputChar17;
-    private ushort _customNameScpD1OutputChar18;
-    private ushort _customNameScpD1OutputChar19;
-    private ushort _customNameScpD1OutputChar20;
-    private ushort _customNameScpD2OutputChar1;
-    private ushort _customNameScpD2OutputChar2;
-    private ushort _customNameScpD2OutputChar3;
-    private ushort _customNameScpD2OutputChar4;
-    private ushort _customNameScpD2OutputChar5;
-    private ushort _customNameScpD2OutputChar6;
-    private ushort _customNameScpD2OutputChar7;
-    private ushort _customNameScpD2OutputChar8;
-    private ushort _customNameScpD2OutputChar9;
-    private ushort _customNameScpD2OutputChar10;
-    private ushort _customNameScpD2OutputChar11;
-    private ushort _customNameScpD2OutputChar12;
-    private ushort _customNameScpD2OutputChar13;
-    private ushort _customNameScpD2OutputChar14;
-    private ushort _customNameScpD2OutputChar15;
-    private ushort _customNameScpD2OutputChar16;
-    private ushort _customNameScpD2OutputChar17;
-    private ushort _customNameScpD2OutputChar18;
-    private ushort _customNameScpD2OutputChar19;
-    private ushort _customNameScpD2OutputChar20;
-    private ushort _customNameScpFreqInputChar1;
-    private ushort _customNameScpFreqInputChar2;
-    private ushort _customNameScpFreqInputChar3;
-    private ushort _customNameScpFreqInputChar4;
-    private ushort _customNameScpFreqInputChar5;
-    private ushort _customNameScpFreqInputChar6;
-    private ushort _customNameScpFreqInputChar7;
-    private ushort _customNameScpFreqInputChar8;
-    private ushort _customNameScpFreqInputChar9;
-    private ushort _customNameScpFreqInputChar10;
-    private ushort _customNameScpFreqInputChar11;
-    private ushort _customNameScpFreqInputChar12;
-    private ushort _customNameScpFreqInputChar13;
-    private ushort _customNameScpFreqInputChar14;
-    private ushort _customNameScpFreqInputChar15;
-    private ushort _customNameScpFreqInputChar16;
-    private ushort _customNameScpFreqInputChar17;
-    private ushort _customNameScpFreqInputChar18;
-    private ushort _customNameScpFreqInputChar19;
-    private ushort _customNameScpFreqInputChar20;
-    private ushort _throttleRampRate;
-    private ushort _aftertreatment;
 }

@@ -7,17 +7,11 @@ using Xunit;
 
 namespace S35_Configuration_Tool.Tests;
 
-public class ViewModelTests : IDisposable
+public class ViewModelTests : DriveTest
 {
-    // Stands in for the root of the S-35's USB drive.
-    private readonly string _drive = Directory.CreateTempSubdirectory("s35drive").FullName;
-
-    public void Dispose() => Directory.Delete(_drive, true);
-
     private ushort[] SaveAndReadSlots(MainWindowViewModel vm)
     {
-        Assert.True(vm.SaveConfig(_drive, true));
-        byte[] bytes = File.ReadAllBytes(Path.Combine(_drive, ConfigMemory.UsbFileName));
+        byte[] bytes = SaveToDrive(vm);
         Assert.Equal(3526, bytes.Length);
         var slots = new ushort[bytes.Length / 2];
         for (int i = 0; i < slots.Length; i++)

@@ -13,6 +13,7 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Text.RegularExpressions;
 using DownloadingDialogNamespace;
+using ImportingNamespace;
 using PasscodeNamespace;
 
 namespace S35_Configuration_Tool
@@ -222,6 +223,31 @@ namespace S35_Configuration_Tool
             }
         }
 
+
+        /// <summary>
+        /// The element itself when it is a T, else its first T descendant, depth first.
+        /// </summary>
+        private static T? FindVisualChild<T>(DependencyObject element) where T : DependencyObject
+        {
+            if (element is T found) return found;
+            for (int i = 0; i < VisualTreeHelper.GetChildrenCount(element); i++)
+            {
+                if (FindVisualChild<T>(VisualTreeHelper.GetChild(element, i)) is T child) return child;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The nearest T above the element in the visual tree, or null.
+        /// </summary>
+        private static T? FindVisualParent<T>(DependencyObject element) where T : DependencyObject
+        {
+            for (var parent = VisualTreeHelper.GetParent(element); parent != null; parent = VisualTreeHelper.GetParent(parent))
+            {
+                if (parent is T found) return found;
+            }
+            return null;
+        }
 
         /// <summary>
         /// Walks up the visual tree. A null start returns false.
@@ -632,8 +658,15 @@ namespace S35_Configuration_Tool
                         {
                             var downloadDlg = new DownloadingDialog { Owner = this };
                             downloadDlg.Show();
-                            vm.SaveConfig(usbDrivePath, true);
+                            bool exported = vm.SaveConfig(usbDrivePath, true);
                             downloadDlg.Close();          // Close loading dialog
+                            // The S-35 takes the drive away while it imports the new
+                            // configuration; the countdown is that wait.
+                            if (exported)
+                            {
+                                new ImportingDialog { Owner = this }.ShowDialog();
+                                await BringAppToFrontAfterUsbConnect();
+                            }
                         }
                         else
                         {

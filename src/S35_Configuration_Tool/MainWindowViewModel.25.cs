@@ -48,6 +48,8 @@ namespace S35_Configuration_Tool
             if (fromUsb)
                 ConfigMemory.CopyImages(usbDrivePath, ConfigMemory.ImageFolder);
             NotifyFacadesToRefresh();
+            // New points take the read values as the ones a refused entry falls back to.
+            InitializeCurvePointsFromProperties();
             InitializeDisplayStatesFromProperties();
             if (!fromUsb)
                 TellUser($"Configuration read from:\n{path}", "Success", false);

@@ -111,8 +111,10 @@ namespace S35_Configuration_Tool
             set
             {
                 // Scaling back to the stored unit happens before validation, so the limits apply
-                // to the stored number: with scaling on, 12.34 becomes 1234.
-                Variable = (UInt16)Math.Round(IsScaledX100 ? value * 100.0 : value);
+                // to the stored number: with scaling on, 12.34 becomes 1234. They are checked
+                // before the cast, which would bring an entry outside 0..65535 into range.
+                double stored = Math.Round(IsScaledX100 ? value * 100.0 : value);
+                Variable = ValidateRange(stored, VariableMin, VariableMax, nameof(Variable)) ? (UInt16)stored : _lastValidVariable;
                 OnPropertyChanged(nameof(DisplayVariable));
                 OnPropertyChanged(nameof(DisplayVariableFormatted));
             }

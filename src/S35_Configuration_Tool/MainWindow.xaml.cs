@@ -539,23 +539,32 @@ namespace S35_Configuration_Tool
 
             // Checking to see if enough space to take screenshot
             string usbDrivePath = selected.Drive.RootDirectory.FullName;
-            // A fresh DriveInfo is made so free space is read now, not when the drive list was
-            // built.
-            var usbDriveInfo = new DriveInfo(usbDrivePath);
-
-            // 230 × 1024 = 235 520 bytes.
-            long requiredSpace = 235520; // 230 KB
-
-            if (usbDriveInfo.AvailableFreeSpace < requiredSpace)
+            // A drive removed before or during the request is reported, not left to end the
+            // program.
+            try
             {
-                MessageBox.Show("Not enough free space on S-35 to take a screenshot. A minimum of 230kb is required.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
-                return;
+                // A fresh DriveInfo is made so free space is read now, not when the drive list was
+                // built.
+                var usbDriveInfo = new DriveInfo(usbDrivePath);
+
+                // 230 × 1024 = 235 520 bytes.
+                long requiredSpace = 235520; // 230 KB
+
+                if (usbDriveInfo.AvailableFreeSpace < requiredSpace)
+                {
+                    MessageBox.Show("Not enough free space on S-35 to take a screenshot. A minimum of 230kb is required.", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
+                    return;
+                }
+
+                // Start ReadScreenshot in the ViewModel
+                if (DataContext is MainWindowViewModel vm)
+                {
+                    await vm.ReadScreenshot(usbDrivePath);
+                }
             }
-
-            // Start ReadScreenshot in the ViewModel
-            if (DataContext is MainWindowViewModel vm)
+            catch (IOException ex)
             {
-                await vm.ReadScreenshot(usbDrivePath);
+                MessageBox.Show($"Check the selected drive. {ex.Message}", "Error", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
 
@@ -965,13 +974,19 @@ namespace S35_Configuration_Tool
         }
         /// <summary>
         /// Any selection other than SystemTab clears the approval, so each return to the System tab
-        /// asks for the passcode again.
+        /// asks for the passcode again. The System tab reached without it, as with the keyboard,
+        /// gives way to the last tab shown.
         /// </summary>
         private void MainTabControl_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             // If user moved away from System tab, reset the approval
             if (MainTabControl.SelectedItem != SystemTab)
+            {
                 _passcodeApproved = false;
+                _lastValidTabIndex = MainTabControl.SelectedIndex;
+            }
+            else if (!_passcodeApproved)
+                MainTabControl.SelectedIndex = _lastValidTabIndex;
         }
 
 

@@ -2,7 +2,6 @@ using System;
 
 namespace S35_Configuration_Tool
 {
-    // __Effect_Custom_DTC_03_T5005
     public partial class MainWindowViewModel
     {
         /// <summary>
@@ -232,7 +231,6 @@ namespace S35_Configuration_Tool
             }
         }
     }
-    // __Effect_Custom_DTC_04_T5005
     public partial class MainWindowViewModel
     {
         /// <summary>
@@ -557,7 +555,6 @@ namespace S35_Configuration_Tool
             }
         }
     }
-    // __Effect_Custom_DTC_05_T5005
     public partial class MainWindowViewModel
     {
         /// <summary>
@@ -879,7 +876,6 @@ namespace S35_Configuration_Tool
             }
         }
     }
-    // __Effect_Custom_DTC_06_T5005
     public partial class MainWindowViewModel
     {
         /// <summary>

@@ -2,8 +2,6 @@ namespace S35_Configuration_Tool
 {
     public partial class MainWindowViewModel
     {
-        #region --Step 2 IDE Generated Message Accessors CallPoint--      
-        //i4#10-747
         private int _sendcanI4Point4Value;
         /// <summary>
         /// Point values are stored as int, so unlike the ushort fields here they can hold negative
@@ -23,7 +21,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4Point4Value, value );
             }
         }
-        //i4#10-748
         private ushort _sendcanI4Point5Variable;
         /// <summary>
         /// Variable fields are ushort, so the range is 0 to 65535 and a negative entry cannot be
@@ -52,7 +49,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4Point5Value, value );
             }
         }
-        //i4#10-749
         private ushort _sendcanI4Point6Variable;
         /// <summary>
         /// This is the ushort half of the Point6 pair. It is kept separate from Point6Value so that
@@ -79,7 +75,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4Point6Value, value );
             }
         }
-        //i4#10-750
         private ushort _sendcanI4Point7Variable;
         /// <summary>
         /// This is the Point7 variable, a ushort from 0 to 65535.
@@ -104,7 +99,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4Point7Value, value );
             }
         }
-        //i4#10-751
         private ushort _sendcanI4Point8Variable;
         /// <summary>
         /// This is the Point8 variable, a ushort from 0 to 65535.
@@ -129,7 +123,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4Point8Value, value );
             }
         }
-        //i4#10-752
         private ushort _sendcanI4Point9Variable;
         /// <summary>
         /// This is the Point9 variable, a ushort from 0 to 65535.
@@ -154,7 +147,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4Point9Value, value );
             }
         }
-        //i4#10-753
         private ushort _sendcanI4Point10Variable;
         /// <summary>
         /// This is the Point10 variable, the last variable of the I4 point table shown, a ushort
@@ -180,7 +172,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4Point10Value, value );
             }
         }
-        //i4#10-754
         private ushort _sendcanI4DigResLowThreshold;
         /// <summary>
         /// Nothing here keeps the low threshold at or below SendcanI4DigResHighThreshold. Either
@@ -195,7 +186,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4DigResLowThreshold, value );
             }
         }
-        //i4#10-755
         private ushort _sendcanI4DigResHighThreshold;
         /// <summary>
         /// This is the high resistance threshold, a ushort from 0 to 65535. It is not checked
@@ -209,7 +199,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4DigResHighThreshold, value );
             }
         }
-        //i4#10-756
         private ushort _sendcanI4DigMvoltsLowThreshold;
         /// <summary>
         /// This is the low millivolt threshold. As a ushort it can express at most 65535 mV, so any
@@ -224,7 +213,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4DigMvoltsLowThreshold, value );
             }
         }
-        //i4#10-757
         private ushort _sendcanI4DigMvoltsHighThreshold;
         /// <summary>
         /// This is the high millivolt threshold, with the same 65535 mV ceiling. No check keeps it
@@ -238,7 +226,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4DigMvoltsHighThreshold, value );
             }
         }
-        //i4#10-758
         private ushort _sendcanI1AnalogThrottleIdleResistance;
         /// <summary>
         /// The throttle calibration for each of inputs I1 to I4 takes four ushorts: idle and max
@@ -253,7 +240,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI1AnalogThrottleIdleResistance, value );
             }
         }
-        //i4#10-759
         private ushort _sendcanI1AnalogThrottleMaxResistance;
         /// <summary>
         /// This is the I1 max resistance, a ushort from 0 to 65535, with no check against the idle
@@ -267,7 +253,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI1AnalogThrottleMaxResistance, value );
             }
         }
-        //i4#10-760
         private ushort _sendcanI1AnalogThrottleIdleVoltage;
         /// <summary>
         /// This is the I1 idle voltage, a ushort. Fractional values cannot be stored without
@@ -281,7 +266,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI1AnalogThrottleIdleVoltage, value );
             }
         }
-        //i4#10-761
         private ushort _sendcanI1AnalogThrottleMaxVoltage;
         /// <summary>
         /// This is the I1 max voltage, a ushort, with no check against the idle voltage.
@@ -294,7 +278,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI1AnalogThrottleMaxVoltage, value );
             }
         }
-        //i4#10-762
         private ushort _sendcanI2AnalogThrottleIdleResistance;
         /// <summary>
         /// This is the I2 throttle idle resistance. It follows the same four-field layout as I1.
@@ -307,7 +290,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI2AnalogThrottleIdleResistance, value );
             }
         }
-        //i4#10-763
         private ushort _sendcanI2AnalogThrottleMaxResistance;
         /// <summary>
         /// This is the I2 max resistance, with no check against the idle value.
@@ -320,7 +302,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI2AnalogThrottleMaxResistance, value );
             }
         }
-        //i4#10-764
         private ushort _sendcanI2AnalogThrottleIdleVoltage;
         /// <summary>
         /// This is the I2 idle voltage, a ushort.
@@ -333,7 +314,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI2AnalogThrottleIdleVoltage, value );
             }
         }
-        //i4#10-765
         private ushort _sendcanI2AnalogThrottleMaxVoltage;
         /// <summary>
         /// This is the I2 max voltage, with no check against the idle voltage.
@@ -346,7 +326,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI2AnalogThrottleMaxVoltage, value );
             }
         }
-        //i4#10-766
         private ushort _sendcanI3AnalogThrottleIdleResistance;
         /// <summary>
         /// This is the I3 throttle idle resistance. It follows the same four-field layout as I1.
@@ -359,7 +338,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI3AnalogThrottleIdleResistance, value );
             }
         }
-        //i4#10-767
         private ushort _sendcanI3AnalogThrottleMaxResistance;
         /// <summary>
         /// This is the I3 max resistance, with no check against the idle value.
@@ -372,7 +350,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI3AnalogThrottleMaxResistance, value );
             }
         }
-        //i4#10-768
         private ushort _sendcanI3AnalogThrottleIdleVoltage;
         /// <summary>
         /// This is the I3 idle voltage, a ushort.
@@ -385,7 +362,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI3AnalogThrottleIdleVoltage, value );
             }
         }
-        //i4#10-769
         private ushort _sendcanI3AnalogThrottleMaxVoltage;
         /// <summary>
         /// This is the I3 max voltage, with no check against the idle voltage.
@@ -398,7 +374,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI3AnalogThrottleMaxVoltage, value );
             }
         }
-        //i4#10-770
         private ushort _sendcanI4AnalogThrottleIdleResistance;
         /// <summary>
         /// This is the I4 throttle idle resistance, the last of the four calibration sets.
@@ -411,7 +386,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4AnalogThrottleIdleResistance, value );
             }
         }
-        //i4#10-771
         private ushort _sendcanI4AnalogThrottleMaxResistance;
         /// <summary>
         /// This is the I4 max resistance, with no check against the idle value.
@@ -424,7 +398,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4AnalogThrottleMaxResistance, value );
             }
         }
-        //i4#10-772
         private ushort _sendcanI4AnalogThrottleIdleVoltage;
         /// <summary>
         /// This is the I4 idle voltage, a ushort.
@@ -437,7 +410,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4AnalogThrottleIdleVoltage, value );
             }
         }
-        //i4#10-773
         private ushort _sendcanI4AnalogThrottleMaxVoltage;
         /// <summary>
         /// This is the I4 max voltage, with no check against the idle voltage.
@@ -450,7 +422,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4AnalogThrottleMaxVoltage, value );
             }
         }
-        //i4#10-774
         private ushort _sendcanI3AlarmType;
         /// <summary>
         /// The alarm type is a ushort, but the level that follows is an int. This split also holds
@@ -464,7 +435,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI3AlarmType, value );
             }
         }
-        //i4#10-775
         private int _sendcanI3AlarmLevel;
         /// <summary>
         /// Because this is an int, a negative level can be held here. The frequency alarm level
@@ -478,7 +448,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI3AlarmLevel, value );
             }
         }
-        //i4#10-776
         private ushort _sendcanI4AlarmType;
         /// <summary>
         /// This is the I4 alarm type, a ushort. It is paired with the int level below.
@@ -491,7 +460,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4AlarmType, value );
             }
         }
-        //i4#10-777
         private int _sendcanI4AlarmLevel;
         /// <summary>
         /// This is the I4 alarm level, an int like the I3 level, with no bounds applied here.
@@ -504,7 +472,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanI4AlarmLevel, value );
             }
         }
-        //i4#10-778
         private ushort _sendcanDigitalOutput1;
         /// <summary>
         /// The digital output setting is held as a ushort, not a bool, so any number from 0 to
@@ -518,7 +485,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanDigitalOutput1, value );
             }
         }
-        //i4#10-779
         private ushort _sendcanDigitalOutput2;
         /// <summary>
         /// This is the second digital output setting. It is held the same way as output 1.
@@ -531,7 +497,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanDigitalOutput2, value );
             }
         }
-        //i4#10-780
         private ushort _sendcanFreqInputControl;
         /// <summary>
         /// This is the frequency input control, a ushort with no range check here.
@@ -544,7 +509,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanFreqInputControl, value );
             }
         }
-        //i4#10-781
         private ushort _sendcanFreqMultiplierX100;
         /// <summary>
         /// The multiplier is kept as a whole number scaled by 100, so two decimal places survive in
@@ -560,7 +524,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanFreqMultiplierX100, value );
             }
         }
-        //i4#10-782
         private ushort _sendcanFreqAlarmType;
         /// <summary>
         /// This is the frequency alarm type, a ushort.
@@ -573,7 +536,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanFreqAlarmType, value );
             }
         }
-        //i4#10-783
         private ushort _sendcanFreqAlarmLevel;
         /// <summary>
         /// Unlike the I3 and I4 alarm levels, this level is a ushort, so it cannot be negative.
@@ -587,7 +549,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanFreqAlarmLevel, value );
             }
         }
-        //i4#10-784
         private ushort _sendcanSourceAddress;
         /// <summary>
         /// The source address is held in 16 bits with no range check. Code that places it into a
@@ -601,7 +562,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._sendcanSourceAddress, value );
             }
         }
-        //i4#10-785
         private ushort _showSendcanIoStatusScreen;
         /// <summary>
         /// The screen flag is a ushort rather than a bool. Any nonzero value is stored as entered,
@@ -615,7 +575,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._showSendcanIoStatusScreen, value );
             }
         }
-        //i4#10-786
         private ushort _showTimeAndDate;
         /// <summary>
         /// This is the time-and-date display flag, a ushort with no normalisation.
@@ -628,7 +587,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._showTimeAndDate, value );
             }
         }
-        //i4#10-787
         private ushort _stateDisplayParam01Value01;
         /// <summary>
         /// State display parameter 01 has sixteen Value slots followed by sixteen Text slots, each
@@ -643,7 +601,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value01, value );
             }
         }
-        //i4#10-788
         private ushort _stateDisplayParam01Value02;
         /// <summary>
         /// This is slot 02 of the parameter 01 values.
@@ -656,7 +613,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value02, value );
             }
         }
-        //i4#10-789
         private ushort _stateDisplayParam01Value03;
         /// <summary>
         /// This is slot 03 of the parameter 01 values.
@@ -669,7 +625,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value03, value );
             }
         }
-        //i4#10-790
         private ushort _stateDisplayParam01Value04;
         /// <summary>
         /// This is slot 04 of the parameter 01 values.
@@ -682,7 +637,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value04, value );
             }
         }
-        //i4#10-791
         private ushort _stateDisplayParam01Value05;
         /// <summary>
         /// This is slot 05 of the parameter 01 values.
@@ -695,7 +649,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value05, value );
             }
         }
-        //i4#10-792
         private ushort _stateDisplayParam01Value06;
         /// <summary>
         /// This is slot 06 of the parameter 01 values.
@@ -708,7 +661,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value06, value );
             }
         }
-        //i4#10-793
         private ushort _stateDisplayParam01Value07;
         /// <summary>
         /// This is slot 07 of the parameter 01 values.
@@ -721,7 +673,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value07, value );
             }
         }
-        //i4#10-794
         private ushort _stateDisplayParam01Value08;
         /// <summary>
         /// This is slot 08 of the parameter 01 values.
@@ -734,7 +685,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value08, value );
             }
         }
-        //i4#10-795
         private ushort _stateDisplayParam01Value09;
         /// <summary>
         /// This is slot 09 of the parameter 01 values.
@@ -747,7 +697,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value09, value );
             }
         }
-        //i4#10-796
         private ushort _stateDisplayParam01Value10;
         /// <summary>
         /// This is slot 10 of the parameter 01 values.
@@ -760,7 +709,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value10, value );
             }
         }
-        //i4#10-797
         private ushort _stateDisplayParam01Value11;
         /// <summary>
         /// This is slot 11 of the parameter 01 values.
@@ -773,7 +721,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value11, value );
             }
         }
-        //i4#10-798
         private ushort _stateDisplayParam01Value12;
         /// <summary>
         /// This is slot 12 of the parameter 01 values.
@@ -786,7 +733,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value12, value );
             }
         }
-        //i4#10-799
         private ushort _stateDisplayParam01Value13;
         /// <summary>
         /// This is slot 13 of the parameter 01 values.
@@ -799,7 +745,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value13, value );
             }
         }
-        //i4#10-800
         private ushort _stateDisplayParam01Value14;
         /// <summary>
         /// This is slot 14 of the parameter 01 values.
@@ -812,7 +757,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value14, value );
             }
         }
-        //i4#10-801
         private ushort _stateDisplayParam01Value15;
         /// <summary>
         /// This is slot 15 of the parameter 01 values.
@@ -825,7 +769,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value15, value );
             }
         }
-        //i4#10-802
         private ushort _stateDisplayParam01Value16;
         /// <summary>
         /// This is slot 16, the last of the parameter 01 values.
@@ -838,7 +781,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Value16, value );
             }
         }
-        //i4#10-803
         private ushort _stateDisplayParam01Text01;
         /// <summary>
         /// Although it is named Text, this slot is a ushort and holds a number, not a string.
@@ -852,7 +794,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text01, value );
             }
         }
-        //i4#10-804
         private ushort _stateDisplayParam01Text02;
         /// <summary>
         /// This is text slot 02 for parameter 01.
@@ -865,7 +806,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text02, value );
             }
         }
-        //i4#10-805
         private ushort _stateDisplayParam01Text03;
         /// <summary>
         /// This is text slot 03 for parameter 01.
@@ -878,7 +818,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text03, value );
             }
         }
-        //i4#10-806
         private ushort _stateDisplayParam01Text04;
         /// <summary>
         /// This is text slot 04 for parameter 01.
@@ -891,7 +830,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text04, value );
             }
         }
-        //i4#10-807
         private ushort _stateDisplayParam01Text05;
         /// <summary>
         /// This is text slot 05 for parameter 01.
@@ -904,7 +842,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text05, value );
             }
         }
-        //i4#10-808
         private ushort _stateDisplayParam01Text06;
         /// <summary>
         /// This is text slot 06 for parameter 01.
@@ -917,7 +854,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text06, value );
             }
         }
-        //i4#10-809
         private ushort _stateDisplayParam01Text07;
         /// <summary>
         /// This is text slot 07 for parameter 01.
@@ -930,7 +866,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text07, value );
             }
         }
-        //i4#10-810
         private ushort _stateDisplayParam01Text08;
         /// <summary>
         /// This is text slot 08 for parameter 01.
@@ -943,7 +878,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text08, value );
             }
         }
-        //i4#10-811
         private ushort _stateDisplayParam01Text09;
         /// <summary>
         /// This is text slot 09 for parameter 01.
@@ -956,7 +890,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text09, value );
             }
         }
-        //i4#10-812
         private ushort _stateDisplayParam01Text10;
         /// <summary>
         /// This is text slot 10 for parameter 01.
@@ -969,7 +902,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text10, value );
             }
         }
-        //i4#10-813
         private ushort _stateDisplayParam01Text11;
         /// <summary>
         /// This is text slot 11 for parameter 01.
@@ -982,7 +914,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text11, value );
             }
         }
-        //i4#10-814
         private ushort _stateDisplayParam01Text12;
         /// <summary>
         /// This is text slot 12 for parameter 01.
@@ -995,7 +926,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text12, value );
             }
         }
-        //i4#10-815
         private ushort _stateDisplayParam01Text13;
         /// <summary>
         /// This is text slot 13 for parameter 01.
@@ -1008,7 +938,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text13, value );
             }
         }
-        //i4#10-816
         private ushort _stateDisplayParam01Text14;
         /// <summary>
         /// This is text slot 14 for parameter 01.
@@ -1021,7 +950,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text14, value );
             }
         }
-        //i4#10-817
         private ushort _stateDisplayParam01Text15;
         /// <summary>
         /// This is text slot 15 for parameter 01.
@@ -1034,7 +962,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text15, value );
             }
         }
-        //i4#10-818
         private ushort _stateDisplayParam01Text16;
         /// <summary>
         /// This is text slot 16, the last for parameter 01.
@@ -1047,7 +974,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam01Text16, value );
             }
         }
-        //i4#10-819
         private ushort _stateDisplayParam02Value01;
         /// <summary>
         /// Parameter 02 repeats the layout of parameter 01: sixteen ushort Value slots followed by
@@ -1061,7 +987,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value01, value );
             }
         }
-        //i4#10-820
         private ushort _stateDisplayParam02Value02;
         public ushort StateDisplayParam02Value02
         {
@@ -1071,7 +996,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value02, value );
             }
         }
-        //i4#10-821
         private ushort _stateDisplayParam02Value03;
         public ushort StateDisplayParam02Value03
         {
@@ -1081,7 +1005,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value03, value );
             }
         }
-        //i4#10-822
         private ushort _stateDisplayParam02Value04;
         public ushort StateDisplayParam02Value04
         {
@@ -1091,7 +1014,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value04, value );
             }
         }
-        //i4#10-823
         private ushort _stateDisplayParam02Value05;
         public ushort StateDisplayParam02Value05
         {
@@ -1101,7 +1023,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value05, value );
             }
         }
-        //i4#10-824
         private ushort _stateDisplayParam02Value06;
         public ushort StateDisplayParam02Value06
         {
@@ -1111,7 +1032,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value06, value );
             }
         }
-        //i4#10-825
         private ushort _stateDisplayParam02Value07;
         public ushort StateDisplayParam02Value07
         {
@@ -1121,7 +1041,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value07, value );
             }
         }
-        //i4#10-826
         private ushort _stateDisplayParam02Value08;
         public ushort StateDisplayParam02Value08
         {
@@ -1131,7 +1050,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value08, value );
             }
         }
-        //i4#10-827
         private ushort _stateDisplayParam02Value09;
         public ushort StateDisplayParam02Value09
         {
@@ -1141,7 +1059,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value09, value );
             }
         }
-        //i4#10-828
         private ushort _stateDisplayParam02Value10;
         public ushort StateDisplayParam02Value10
         {
@@ -1151,7 +1068,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value10, value );
             }
         }
-        //i4#10-829
         private ushort _stateDisplayParam02Value11;
         public ushort StateDisplayParam02Value11
         {
@@ -1161,7 +1077,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value11, value );
             }
         }
-        //i4#10-830
         private ushort _stateDisplayParam02Value12;
         public ushort StateDisplayParam02Value12
         {
@@ -1171,7 +1086,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value12, value );
             }
         }
-        //i4#10-831
         private ushort _stateDisplayParam02Value13;
         public ushort StateDisplayParam02Value13
         {
@@ -1181,7 +1095,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value13, value );
             }
         }
-        //i4#10-832
         private ushort _stateDisplayParam02Value14;
         public ushort StateDisplayParam02Value14
         {
@@ -1191,7 +1104,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value14, value );
             }
         }
-        //i4#10-833
         private ushort _stateDisplayParam02Value15;
         public ushort StateDisplayParam02Value15
         {
@@ -1201,7 +1113,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value15, value );
             }
         }
-        //i4#10-834
         private ushort _stateDisplayParam02Value16;
         public ushort StateDisplayParam02Value16
         {
@@ -1211,7 +1122,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Value16, value );
             }
         }
-        //i4#10-835
         private ushort _stateDisplayParam02Text01;
         /// <summary>
         /// These are the text slots for parameter 02. Like those of parameter 01, they are numeric
@@ -1225,7 +1135,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text01, value );
             }
         }
-        //i4#10-836
         private ushort _stateDisplayParam02Text02;
         public ushort StateDisplayParam02Text02
         {
@@ -1235,7 +1144,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text02, value );
             }
         }
-        //i4#10-837
         private ushort _stateDisplayParam02Text03;
         public ushort StateDisplayParam02Text03
         {
@@ -1245,7 +1153,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text03, value );
             }
         }
-        //i4#10-838
         private ushort _stateDisplayParam02Text04;
         public ushort StateDisplayParam02Text04
         {
@@ -1255,7 +1162,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text04, value );
             }
         }
-        //i4#10-839
         private ushort _stateDisplayParam02Text05;
         public ushort StateDisplayParam02Text05
         {
@@ -1265,7 +1171,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text05, value );
             }
         }
-        //i4#10-840
         private ushort _stateDisplayParam02Text06;
         public ushort StateDisplayParam02Text06
         {
@@ -1275,7 +1180,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text06, value );
             }
         }
-        //i4#10-841
         private ushort _stateDisplayParam02Text07;
         public ushort StateDisplayParam02Text07
         {
@@ -1285,7 +1189,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text07, value );
             }
         }
-        //i4#10-842
         private ushort _stateDisplayParam02Text08;
         public ushort StateDisplayParam02Text08
         {
@@ -1295,7 +1198,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text08, value );
             }
         }
-        //i4#10-843
         private ushort _stateDisplayParam02Text09;
         public ushort StateDisplayParam02Text09
         {
@@ -1305,7 +1207,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text09, value );
             }
         }
-        //i4#10-844
         private ushort _stateDisplayParam02Text10;
         public ushort StateDisplayParam02Text10
         {
@@ -1315,7 +1216,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text10, value );
             }
         }
-        //i4#10-845
         private ushort _stateDisplayParam02Text11;
         public ushort StateDisplayParam02Text11
         {
@@ -1325,7 +1225,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text11, value );
             }
         }
-        //i4#10-846
         private ushort _stateDisplayParam02Text12;
         public ushort StateDisplayParam02Text12
         {
@@ -1335,7 +1234,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text12, value );
             }
         }
-        //i4#10-847
         private ushort _stateDisplayParam02Text13;
         public ushort StateDisplayParam02Text13
         {
@@ -1345,7 +1243,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text13, value );
             }
         }
-        //i4#10-848
         private ushort _stateDisplayParam02Text14;
         public ushort StateDisplayParam02Text14
         {
@@ -1355,7 +1252,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text14, value );
             }
         }
-        //i4#10-849
         private ushort _stateDisplayParam02Text15;
         public ushort StateDisplayParam02Text15
         {
@@ -1365,7 +1261,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text15, value );
             }
         }
-        //i4#10-850
         private ushort _stateDisplayParam02Text16;
         public ushort StateDisplayParam02Text16
         {
@@ -1375,7 +1270,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam02Text16, value );
             }
         }
-        //i4#10-851
         private ushort _stateDisplayParam03Value01;
         /// <summary>
         /// Parameter 03 begins with the same sixteen ushort Value slots. Its Text slots are not
@@ -1389,7 +1283,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value01, value );
             }
         }
-        //i4#10-852
         private ushort _stateDisplayParam03Value02;
         public ushort StateDisplayParam03Value02
         {
@@ -1399,7 +1292,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value02, value );
             }
         }
-        //i4#10-853
         private ushort _stateDisplayParam03Value03;
         public ushort StateDisplayParam03Value03
         {
@@ -1409,7 +1301,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value03, value );
             }
         }
-        //i4#10-854
         private ushort _stateDisplayParam03Value04;
         public ushort StateDisplayParam03Value04
         {
@@ -1419,7 +1310,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value04, value );
             }
         }
-        //i4#10-855
         private ushort _stateDisplayParam03Value05;
         public ushort StateDisplayParam03Value05
         {
@@ -1429,7 +1319,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value05, value );
             }
         }
-        //i4#10-856
         private ushort _stateDisplayParam03Value06;
         public ushort StateDisplayParam03Value06
         {
@@ -1439,7 +1328,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value06, value );
             }
         }
-        //i4#10-857
         private ushort _stateDisplayParam03Value07;
         public ushort StateDisplayParam03Value07
         {
@@ -1449,7 +1337,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value07, value );
             }
         }
-        //i4#10-858
         private ushort _stateDisplayParam03Value08;
         public ushort StateDisplayParam03Value08
         {
@@ -1459,7 +1346,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value08, value );
             }
         }
-        //i4#10-859
         private ushort _stateDisplayParam03Value09;
         public ushort StateDisplayParam03Value09
         {
@@ -1469,7 +1355,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value09, value );
             }
         }
-        //i4#10-860
         private ushort _stateDisplayParam03Value10;
         public ushort StateDisplayParam03Value10
         {
@@ -1479,7 +1364,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value10, value );
             }
         }
-        //i4#10-861
         private ushort _stateDisplayParam03Value11;
         public ushort StateDisplayParam03Value11
         {
@@ -1489,7 +1373,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value11, value );
             }
         }
-        //i4#10-862
         private ushort _stateDisplayParam03Value12;
         public ushort StateDisplayParam03Value12
         {
@@ -1499,7 +1382,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value12, value );
             }
         }
-        //i4#10-863
         private ushort _stateDisplayParam03Value13;
         public ushort StateDisplayParam03Value13
         {
@@ -1509,7 +1391,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value13, value );
             }
         }
-        //i4#10-864
         private ushort _stateDisplayParam03Value14;
         public ushort StateDisplayParam03Value14
         {
@@ -1519,7 +1400,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value14, value );
             }
         }
-        //i4#10-865
         private ushort _stateDisplayParam03Value15;
         public ushort StateDisplayParam03Value15
         {
@@ -1529,7 +1409,6 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value15, value );
             }
         }
-        //i4#10-866
         private ushort _stateDisplayParam03Value16;
         public ushort StateDisplayParam03Value16
         {
@@ -1539,6 +1418,5 @@ namespace S35_Configuration_Tool
                 this.SetProperty( ref this._stateDisplayParam03Value16, value );
             }
         }
-        #endregion
     }
 }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace S35_Configuration_Tool
 {
     /// <summary>
-    /// The settings that SaveConfig writes and no other piece declares, in slot order. A change of
+    /// The settings that SaveConfig writes and no other file declares, in slot order. A change of
     /// a TSC1 setting rebuilds TxCanText; a change of an input type, point count or units setting
     /// brings that curve's points in line.
     /// </summary>

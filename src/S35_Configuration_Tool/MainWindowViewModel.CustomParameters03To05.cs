@@ -182,22 +182,22 @@ namespace S35_Configuration_Tool
                 // Array.Resize pads the array with zero bytes up to 16, so the unused registers
                 // are cleared. A null or empty name writes sixteen zeros.
                 Array.Resize(ref bytes, 16);
-                CustomParameter04CardShortNameChar1 = (ushort)bytes[0];
-                CustomParameter04CardShortNameChar2 = (ushort)bytes[1];
-                CustomParameter04CardShortNameChar3 = (ushort)bytes[2];
-                CustomParameter04CardShortNameChar4 = (ushort)bytes[3];
-                CustomParameter04CardShortNameChar5 = (ushort)bytes[4];
-                CustomParameter04CardShortNameChar6 = (ushort)bytes[5];
-                CustomParameter04CardShortNameChar7 = (ushort)bytes[6];
-                CustomParameter04CardShortNameChar8 = (ushort)bytes[7];
-                CustomParameter04CardShortNameChar9 = (ushort)bytes[8];
-                CustomParameter04CardShortNameChar10 = (ushort)bytes[9];
-                CustomParameter04CardShortNameChar11 = (ushort)bytes[10];
-                CustomParameter04CardShortNameChar12 = (ushort)bytes[11];
-                CustomParameter04CardShortNameChar13 = (ushort)bytes[12];
-                CustomParameter04CardShortNameChar14 = (ushort)bytes[13];
-                CustomParameter04CardShortNameChar15 = (ushort)bytes[14];
-                CustomParameter04CardShortNameChar16 = (ushort)bytes[15];
+                CustomParameter04CardShortNameChar1 = bytes[0];
+                CustomParameter04CardShortNameChar2 = bytes[1];
+                CustomParameter04CardShortNameChar3 = bytes[2];
+                CustomParameter04CardShortNameChar4 = bytes[3];
+                CustomParameter04CardShortNameChar5 = bytes[4];
+                CustomParameter04CardShortNameChar6 = bytes[5];
+                CustomParameter04CardShortNameChar7 = bytes[6];
+                CustomParameter04CardShortNameChar8 = bytes[7];
+                CustomParameter04CardShortNameChar9 = bytes[8];
+                CustomParameter04CardShortNameChar10 = bytes[9];
+                CustomParameter04CardShortNameChar11 = bytes[10];
+                CustomParameter04CardShortNameChar12 = bytes[11];
+                CustomParameter04CardShortNameChar13 = bytes[12];
+                CustomParameter04CardShortNameChar14 = bytes[13];
+                CustomParameter04CardShortNameChar15 = bytes[14];
+                CustomParameter04CardShortNameChar16 = bytes[15];
                 // Each Char setter has already raised its own change. This raise updates bindings
                 // to the combined name.
                 Raise(nameof(CustomParameter04CardShortName));
@@ -393,22 +393,22 @@ namespace S35_Configuration_Tool
                 // Padding with zero bytes clears the leftover registers when the name is shorter
                 // than 16.
                 Array.Resize(ref bytes, 16);
-                CustomParameter05CardShortNameChar1 = (ushort)bytes[0];
-                CustomParameter05CardShortNameChar2 = (ushort)bytes[1];
-                CustomParameter05CardShortNameChar3 = (ushort)bytes[2];
-                CustomParameter05CardShortNameChar4 = (ushort)bytes[3];
-                CustomParameter05CardShortNameChar5 = (ushort)bytes[4];
-                CustomParameter05CardShortNameChar6 = (ushort)bytes[5];
-                CustomParameter05CardShortNameChar7 = (ushort)bytes[6];
-                CustomParameter05CardShortNameChar8 = (ushort)bytes[7];
-                CustomParameter05CardShortNameChar9 = (ushort)bytes[8];
-                CustomParameter05CardShortNameChar10 = (ushort)bytes[9];
-                CustomParameter05CardShortNameChar11 = (ushort)bytes[10];
-                CustomParameter05CardShortNameChar12 = (ushort)bytes[11];
-                CustomParameter05CardShortNameChar13 = (ushort)bytes[12];
-                CustomParameter05CardShortNameChar14 = (ushort)bytes[13];
-                CustomParameter05CardShortNameChar15 = (ushort)bytes[14];
-                CustomParameter05CardShortNameChar16 = (ushort)bytes[15];
+                CustomParameter05CardShortNameChar1 = bytes[0];
+                CustomParameter05CardShortNameChar2 = bytes[1];
+                CustomParameter05CardShortNameChar3 = bytes[2];
+                CustomParameter05CardShortNameChar4 = bytes[3];
+                CustomParameter05CardShortNameChar5 = bytes[4];
+                CustomParameter05CardShortNameChar6 = bytes[5];
+                CustomParameter05CardShortNameChar7 = bytes[6];
+                CustomParameter05CardShortNameChar8 = bytes[7];
+                CustomParameter05CardShortNameChar9 = bytes[8];
+                CustomParameter05CardShortNameChar10 = bytes[9];
+                CustomParameter05CardShortNameChar11 = bytes[10];
+                CustomParameter05CardShortNameChar12 = bytes[11];
+                CustomParameter05CardShortNameChar13 = bytes[12];
+                CustomParameter05CardShortNameChar14 = bytes[13];
+                CustomParameter05CardShortNameChar15 = bytes[14];
+                CustomParameter05CardShortNameChar16 = bytes[15];
                 Raise(nameof(CustomParameter05CardShortName));
             }
         }

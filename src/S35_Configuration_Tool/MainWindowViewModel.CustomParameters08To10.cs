@@ -618,10 +618,10 @@ namespace S35_Configuration_Tool
                 // Unlike the card name, the full UTF-16 code of each character is stored, not an
                 // ASCII byte. A character above 255 is therefore kept in the register but reads
                 // back capped by the getter.
-                CustomParameter08UnitsChar1 = (ushort)text[0];
-                CustomParameter08UnitsChar2 = (ushort)text[1];
-                CustomParameter08UnitsChar3 = (ushort)text[2];
-                CustomParameter08UnitsChar4 = (ushort)text[3];
+                CustomParameter08UnitsChar1 = text[0];
+                CustomParameter08UnitsChar2 = text[1];
+                CustomParameter08UnitsChar3 = text[2];
+                CustomParameter08UnitsChar4 = text[3];
                 // The combined units value is raised once after all four registers are written.
                 Raise(nameof(CustomParameter08Units));
             }
@@ -684,7 +684,7 @@ namespace S35_Configuration_Tool
                 // The Msb is promoted to int before the shift. A high half of 0x8000 or more moves
                 // into the sign bit, which is what a negative float needs. For example, Msb 0x3E00
                 // and Lsb 0x0000 give 0.125f.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter08ResolutionMsb << 16) | CustomParameter08ResolutionLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter08ResolutionMsb << 16) | CustomParameter08ResolutionLsb);
             }
             set
             {
@@ -711,7 +711,7 @@ namespace S35_Configuration_Tool
             {
                 // For example, Msb 0xC220 and Lsb 0x0000 form 0xC2200000, which is -40f. The sign
                 // comes from the top bit of Msb.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter08OffsetMsb << 16) | CustomParameter08OffsetLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter08OffsetMsb << 16) | CustomParameter08OffsetLsb);
             }
             set
             {
@@ -734,7 +734,7 @@ namespace S35_Configuration_Tool
             {
                 // The same MSB-first rebuild as the resolution. A pair of zero registers reads as
                 // 0f.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter08LowLimitMsb << 16) | CustomParameter08LowLimitLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter08LowLimitMsb << 16) | CustomParameter08LowLimitLsb);
             }
             set
             {
@@ -757,7 +757,7 @@ namespace S35_Configuration_Tool
             {
                 // The high 16 bits come from Msb and the low 16 bits from Lsb. Swapping the two
                 // registers gives a different and usually meaningless float.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter08HighLimitMsb << 16) | CustomParameter08HighLimitLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter08HighLimitMsb << 16) | CustomParameter08HighLimitLsb);
             }
             set
             {
@@ -1388,10 +1388,10 @@ namespace S35_Configuration_Tool
                 text = text.PadRight(4, '\0');
                 // The full UTF-16 code is stored here, while the getter caps each character at 255
                 // on reading.
-                CustomParameter09UnitsChar1 = (ushort)text[0];
-                CustomParameter09UnitsChar2 = (ushort)text[1];
-                CustomParameter09UnitsChar3 = (ushort)text[2];
-                CustomParameter09UnitsChar4 = (ushort)text[3];
+                CustomParameter09UnitsChar1 = text[0];
+                CustomParameter09UnitsChar2 = text[1];
+                CustomParameter09UnitsChar3 = text[2];
+                CustomParameter09UnitsChar4 = text[3];
                 Raise(nameof(CustomParameter09Units));
             }
         }
@@ -1435,7 +1435,7 @@ namespace S35_Configuration_Tool
             {
                 // The high half in Msb carries the float's sign and exponent. Msb 0x3F80 and Lsb
                 // 0x0000 give 1.0f.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter09ResolutionMsb << 16) | CustomParameter09ResolutionLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter09ResolutionMsb << 16) | CustomParameter09ResolutionLsb);
             }
             set
             {
@@ -1453,7 +1453,7 @@ namespace S35_Configuration_Tool
             {
                 // A Msb of 0x8000 or more gives a negative offset, because the shift moves it into
                 // the sign bit.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter09OffsetMsb << 16) | CustomParameter09OffsetLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter09OffsetMsb << 16) | CustomParameter09OffsetLsb);
             }
             set
             {
@@ -1470,7 +1470,7 @@ namespace S35_Configuration_Tool
             get
             {
                 // Two zero registers read as 0f.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter09LowLimitMsb << 16) | CustomParameter09LowLimitLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter09LowLimitMsb << 16) | CustomParameter09LowLimitLsb);
             }
             set
             {
@@ -1487,7 +1487,7 @@ namespace S35_Configuration_Tool
             get
             {
                 // Msb and Lsb must stay in this order. Swapping them gives a different float.
-                return BitConverter.Int32BitsToSingle((int)((CustomParameter09HighLimitMsb << 16) | CustomParameter09HighLimitLsb));
+                return BitConverter.Int32BitsToSingle((CustomParameter09HighLimitMsb << 16) | CustomParameter09HighLimitLsb);
             }
             set
             {

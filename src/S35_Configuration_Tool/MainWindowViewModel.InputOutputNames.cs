@@ -737,7 +737,7 @@ namespace S35_Configuration_Tool
             // Zero marks the end of the name for BuildString. With "PUMP", slots 1 to 4 hold 0x50,
             // 0x55, 0x4D and 0x50, and slots 5 to 20 hold 0.
             for (int i = n; i < 20; i++)
-                setAtIndex(i + 1, (ushort)0);  // NUL for unused
+                setAtIndex(i + 1, 0);  // NUL for unused
         }
 
         /// <summary>

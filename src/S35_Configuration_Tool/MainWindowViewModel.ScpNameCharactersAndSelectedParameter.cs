@@ -507,7 +507,7 @@ namespace S35_Configuration_Tool
                 10 => CustomParameter10StartBit,
                 11 => CustomParameter11StartBit,
                 12 => CustomParameter12StartBit,
-                _ => (ushort)0
+                _ => 0
             };
             set
             {
@@ -550,7 +550,7 @@ namespace S35_Configuration_Tool
                 10 => CustomParameter10DataLengthBits,
                 11 => CustomParameter11DataLengthBits,
                 12 => CustomParameter12DataLengthBits,
-                _ => (ushort)0
+                _ => 0
             };
             set
             {
@@ -593,7 +593,7 @@ namespace S35_Configuration_Tool
                 10 => CustomParameter10DecimalPlaces,
                 11 => CustomParameter11DecimalPlaces,
                 12 => CustomParameter12DecimalPlaces,
-                _ => (ushort)0
+                _ => 0
             };
             set
             {

@@ -1,12 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Security.Cryptography;
 using System.Text;
-using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
-using System.Linq;
-using Microsoft.Win32;
 
 namespace S35_Configuration_Tool
 {

@@ -1,12 +1,6 @@
-using S35_Configuration_Tool;
 using System;
 using System.ComponentModel;
 using System.Linq;
-using System.Management;
-using System.Security.Cryptography;
-using System.Text;
-using System.Windows;
-using System.Windows.Threading;
 
 namespace S35_Configuration_Tool
 {

@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using System.IO.Compression;
-using System.Security.Cryptography;
 using System.Text;
-using System.Windows;
 
 namespace S35_Configuration_Tool
 {

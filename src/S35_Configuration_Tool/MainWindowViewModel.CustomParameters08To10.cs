@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text;
 using System.ComponentModel;
 
 namespace S35_Configuration_Tool

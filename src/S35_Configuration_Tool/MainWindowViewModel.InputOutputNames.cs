@@ -1,15 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.IO.Ports;
-using System.Linq;
-using System.IO.Compression;
-using System.Runtime.CompilerServices;
-using System.Runtime;
-using System.Security.Policy;
-using System.Management;
-using System.Windows;
-using System.Windows.Threading;
 
 /// <summary>
 ///  ====================

@@ -1,5 +1,3 @@
-using System;
-
 namespace S35_Configuration_Tool
 {
     public partial class MainWindowViewModel : System.ComponentModel.INotifyPropertyChanged

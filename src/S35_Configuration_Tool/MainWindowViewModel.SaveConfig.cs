@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
-using System.Windows;
 
 namespace S35_Configuration_Tool
 {

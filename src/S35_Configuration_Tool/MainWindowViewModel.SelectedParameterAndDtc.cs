@@ -1,10 +1,5 @@
-using System;
 using System.ComponentModel;
-using System.IO.Compression;
-using System.Security.Cryptography;
 using System.Text;
-using System.Windows;
-using System.Windows.Controls;
 
 // OK FYI we're doing something NonTraditional here
 // Instead of making a separate ViewModel for each CustomParameter object, we're doing

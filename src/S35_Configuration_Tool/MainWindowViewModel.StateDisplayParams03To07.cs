@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.IO.Compression;
 
 namespace S35_Configuration_Tool;
 public partial class MainWindowViewModel : INotifyPropertyChanged

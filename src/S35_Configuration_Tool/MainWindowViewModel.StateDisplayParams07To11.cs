@@ -1,13 +1,4 @@
-using System.IO.Compression;
-using System.ComponentModel.DataAnnotations;
-using System.Security.Cryptography;
-using Microsoft.Win32;
-using System.Management;
-using System.Windows;
-using System.Windows.Controls;
-using System.Xml.Serialization;
 using System.ComponentModel;
-using System.Runtime.CompilerServices;
 
 namespace S35_Configuration_Tool
 {

@@ -38,7 +38,7 @@ namespace S35_Configuration_Tool
             // Populate USB drives when UI is ready
             LoadUsbDrives();
             // Clear old icon/logo from previous session
-            string destFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "S35PCTool");
+            string destFolder = ConfigMemory.ImageFolder;
             // These names match the files written by the logo and icon uploads, so each session
             // starts with no images left from the last one.
             List<string> files = new List<string> { "logo.bmp" };
@@ -302,7 +302,7 @@ namespace S35_Configuration_Tool
 
                 // The upper bound comes from Tag when it holds an integer, otherwise 65535. For
                 // example, Tag "255" accepts "255" and rejects "256".
-                int defaultMax = 65535;
+                int defaultMax = ushort.MaxValue;
                 if (textBox.Tag is string tagStr && int.TryParse(tagStr, out int tagMax))
                     defaultMax = tagMax;
 
@@ -776,7 +776,7 @@ namespace S35_Configuration_Tool
                     {
                         final = new FormatConvertedBitmap(final, PixelFormats.Bgr24, null, 0);
                     }
-                    string destFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "S35PCTool");
+                    string destFolder = ConfigMemory.ImageFolder;
                     Directory.CreateDirectory(destFolder);
                     // The startup cleanup deletes this same name.
                     string destPath = Path.Combine(destFolder, "logo.bmp");
@@ -867,7 +867,7 @@ namespace S35_Configuration_Tool
             {
                 string inputPath = openFileDialog.FileName;
 
-                // 1. Open as an immutable BitmapImage
+                // Open as an immutable BitmapImage
                 var bitmap = new BitmapImage();
                 bitmap.BeginInit();
                 bitmap.UriSource = new Uri(inputPath, UriKind.Absolute);
@@ -876,7 +876,7 @@ namespace S35_Configuration_Tool
                 bitmap.EndInit();
                 bitmap.Freeze();
 
-                // 2. Scale it into a 30×30 RenderTargetBitmap
+                // Scale it into a 30×30 RenderTargetBitmap
                 var destSize = new Rect(0, 0, 30, 30);
                 var drawingVisual = new DrawingVisual();
                 // Use high-quality scaling
@@ -909,10 +909,8 @@ namespace S35_Configuration_Tool
                     0);
                 converted.Freeze();
 
-                // 4. Save to %AppData%\S35PCTool\<iconFileName>
-                string destFolder = Path.Combine(
-                    Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
-                    "S35PCTool");
+                // Save to %AppData%\S35PCTool\<iconFileName>
+                string destFolder = ConfigMemory.ImageFolder;
                 Directory.CreateDirectory(destFolder);
 
                 string destPath = Path.Combine(destFolder, iconFileName);
@@ -924,7 +922,7 @@ namespace S35_Configuration_Tool
                     encoder.Save(fs);
                 }
 
-                // 5. Load that exact same file into an immutable BitmapImage for UI
+                // Load that exact same file into an immutable BitmapImage for UI
                 var newBitmap = new BitmapImage();
                 newBitmap.BeginInit();
                 newBitmap.UriSource = new Uri(destPath, UriKind.Absolute);
@@ -993,7 +991,7 @@ namespace S35_Configuration_Tool
 
         private async void ParameterCombo_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // 0. Cancel any previous load still running
+            // Cancel any previous load still running
             _iconCts?.Cancel();
             // Each selection gets its own token. Cancelling the previous one keeps a slower
             // earlier load from overwriting the icon of the newly selected parameter.
@@ -1010,8 +1008,7 @@ namespace S35_Configuration_Tool
                 return;
             }
 
-            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "S35PCTool");
-            string destPath = Path.Combine(dir, IconFiles[idx]);
+            string destPath = Path.Combine(ConfigMemory.ImageFolder, IconFiles[idx]);
 
             // Cleared before loading, so a missing or unreadable file shows no icon rather than
             // the previous parameter's icon.
@@ -1045,7 +1042,7 @@ namespace S35_Configuration_Tool
                     return bmp;
                 }, ct);
 
-                // 3. Skip assignment if cancellation happened while loading
+                // Skip assignment if cancellation happened while loading
                 if (ct.IsCancellationRequested) return;
 
                 IconImage.Source = bitmap;
@@ -1083,9 +1080,9 @@ namespace S35_Configuration_Tool
             TextBox tb = (TextBox)sender;
             // Setting SelectionStart raises this event again, but the value is then 2, so it does
             // not loop.
-            if (tb.SelectionStart < 2)
+            if (tb.SelectionStart < PrefixLength)
             {
-                tb.SelectionStart = 2; // Prevent selection/edit of the '0x' prefix
+                tb.SelectionStart = PrefixLength; // Prevent selection/edit of the '0x' prefix
             }
         }
 
@@ -1094,11 +1091,11 @@ namespace S35_Configuration_Tool
             TextBox tb = (TextBox)sender;
             // Backspace removes the character before the caret, so it is blocked at caret 2 or
             // less. Delete removes the one after, so it is blocked only below 2.
-            if (e.Key == Key.Back && tb.CaretIndex <= 2)
+            if (e.Key == Key.Back && tb.CaretIndex <= PrefixLength)
             {
                 e.Handled = true;
             }
-            if (e.Key == Key.Delete && tb.CaretIndex < 2)
+            if (e.Key == Key.Delete && tb.CaretIndex < PrefixLength)
             {
                 e.Handled = true;
             }

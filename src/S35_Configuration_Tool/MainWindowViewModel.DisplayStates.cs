@@ -6,7 +6,7 @@ namespace S35_Configuration_Tool
     public partial class MainWindowViewModel : INotifyPropertyChanged
     {
         /// <summary>
-        /// Initializes all 12 StateDisplayParam objects using your property names.
+        /// Initializes all 12 StateDisplayParam objects over the view model's properties.
         /// </summary>
         public void InitializeDisplayStatesFromProperties()
         {
